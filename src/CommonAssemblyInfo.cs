@@ -1,0 +1,20 @@
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+
+#region Version information
+
+/// <summary>
+/// This static class contains the assembly level version information
+/// for all assemblies contained in this project.
+/// </summary>
+internal static class CommonAssemblyInfo
+{
+    internal const string Company = "Brimeto Inc.";
+    internal const string Product = "Brimeto Precision SDK";
+    internal const string Copyright = "Copyright (c) 2023, Brimeto Inc.";
+    internal const string Version = "2023.1.26696.79";
+    internal const string FileVersion = "2023.1.26696.79";
+}
+
+#endregion
