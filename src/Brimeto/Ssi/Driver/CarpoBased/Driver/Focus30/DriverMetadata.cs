@@ -1,7 +1,7 @@
 namespace Brimeto.Ssi.Driver.CarpoBased.Driver.Focus30
 {
     using System;
-    using Brimeto.Ssi.Core.Driver;
+    using Brimeto.Ssi;
 
     /// <summary>
     /// An implementation of metadata which identifies this driver.
