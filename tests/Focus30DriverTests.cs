@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using Brimeto.Ssi;
+using Brimeto.Ssi.Core;
 using Brimeto.Ssi.Driver.CarpoBased.Driver.Focus30.Windows;
 using Xunit;
 
@@ -26,6 +27,21 @@ namespace Focus30.Tests
             var metadata = (IDriverInformation)Activator.CreateInstance(metadataType, true);
             Assert.Equal(id, metadata.UniqueId);
             Assert.Equal(assembly.GetName().Version.ToString(), metadata.Version);
+        }
+
+        [Fact]
+        public void HostCreatesTheDriverWhichHandsTheBridgeItsLicense()
+        {
+            var license = new HostLicense();
+            var driver = (Focus30Driver)Activator.CreateInstance(
+                typeof(Focus30Driver), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { license }, null);
+
+            Assert.Same(license, driver.License);
+            Assert.Equal("Brimeto.Ssi.Driver.CarpoBased.Driver.Focus30", driver.DriverName);
+        }
+
+        private sealed class HostLicense : IApplicationLicense
+        {
         }
     }
 }
