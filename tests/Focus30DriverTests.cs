@@ -14,15 +14,15 @@ namespace Focus30.Tests
         {
             var attribute = typeof(Focus30Driver).GetCustomAttribute<SensorDriverAttribute>();
             var info = (IDriverInformation)Activator.CreateInstance(attribute.DriverInformation);
+            var assembly = typeof(Focus30Driver).Assembly;
 
             var id = new Guid("129F642D-0A53-410B-9208-502B0483C99A");
             Assert.Equal(id, info.UniqueId);
             Assert.Equal("Brimeto Focus 30 Proxy Driver", info.DisplayName);
-            Assert.Equal("2025.1.28484.68", info.Version);
+            Assert.Equal(assembly.GetName().Version.ToString(), info.Version);
             Assert.Equal("Copyright (c) 2024, Brimeto Inc.", info.Copyright);
             Assert.Equal("SpectraPrecisionFOCUS30", info.LicenseName);
 
-            var assembly = typeof(Focus30Driver).Assembly;
             var metadataType = assembly.GetType("Brimeto.Ssi.Driver.CarpoBased.Driver.Focus30.DriverMetadata");
             var metadata = (IDriverInformation)Activator.CreateInstance(metadataType, true);
             Assert.Equal(id, metadata.UniqueId);

@@ -8,10 +8,6 @@ namespace DriverInfo
 
         internal const string CopyrightNotice = "Copyright (c) 2024, Brimeto Inc.";
 
-        /// <summary>
-        /// DriverInformation.Version reads this value, so changing it changes the reported driver
-        /// version.
-        /// </summary>
         internal const string ProductVersion = "2025.1.28484.68";
 
         internal const string FileVersion = "2025.1.28484.68";

@@ -13,7 +13,7 @@ namespace DriverInfo
 
         public string DisplayName => "Brimeto Focus 30 Proxy Driver";
 
-        public string Version => BuildInfo.ProductVersion;
+        public string Version => CommonAssemblyInfo.Version;
 
         public string Copyright => "Copyright (c) 2024, Brimeto Inc.";
 
